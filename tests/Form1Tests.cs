@@ -195,5 +195,18 @@ namespace ecoSimulator
             timer.Dispose();
             Assert.False(closedByTimer);
         }
+
+        [Fact]
+        public void Japanese_StartsWithYenAndPutsSavedYearlyFirst()
+        {
+            Start("ja-JP");
+            Select("comboBox_verticalCompressionPercentage", 2);
+
+            Assert.Equal(0, ((ComboBox)Find(form, "comboBox_monetaryUnit")).SelectedIndex);
+            NumericUpDown cost = (NumericUpDown)Find(form, "numericUpDown_rollPaperCost");
+            Assert.Equal(200m, cost.Value);
+            Assert.Equal(0, cost.DecimalPlaces);
+            Assert.Equal("年間節約額: 19,266 " + Label("comboBox_monetaryUnit"), Label("label_ecoYearlyReceiptPaperSavingsCost"));
+        }
     }
 }
