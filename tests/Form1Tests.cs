@@ -13,12 +13,11 @@ namespace ecoSimulator
     {
         private Form1 form;
 
-        private Form1 Start(string culture = "en-US")
+        private void Start(string culture = "en-US")
         {
             Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
             Thread.CurrentThread.CurrentUICulture = new CultureInfo(culture);
             form = new Form1();
-            return form;
         }
 
         public void Dispose()
