@@ -154,13 +154,9 @@ namespace ecoSimulator
         /// <returns></returns>
         private int gettopMarginMillimeters()
         {
-            int topMarginMillimetersVal = 11;
-
             // Index 0 to 8 gives 11 down to 3 mm and matches the items in either unit, so the
             // result is always in mm. With no selection (index -1) it gives 12.
-            topMarginMillimetersVal = 11 - combo_topMarginMillimeters.SelectedIndex;
-
-            return topMarginMillimetersVal;
+            return 11 - combo_topMarginMillimeters.SelectedIndex;
         }
 
 
@@ -188,17 +184,16 @@ namespace ecoSimulator
             if (blMillimeters)
             {
                 decimalReceiptLengthMillimeters = (double)numericUpDown_receiptLengthMillimeters.Value;
-                decimalRollPaperLengthMillimeters = (double)((double)numericUpDown_rollPaperLengthMeters.Value * 1000);
+                decimalRollPaperLengthMillimeters = (double)numericUpDown_rollPaperLengthMeters.Value * 1000;
             }
             else
             {
                 // Inches to mm: 5.91 × 25.4 = 150.114 mm.
-                decimalReceiptLengthMillimeters = (double)((double)numericUpDown_receiptLengthMillimeters.Value * 25.4);
+                decimalReceiptLengthMillimeters = (double)numericUpDown_receiptLengthMillimeters.Value * 25.4;
                 // Feet to mm: 259 × 0.3048 × 1000 = 78,943.2 mm.
-                decimalRollPaperLengthMillimeters = ((double)((double)numericUpDown_rollPaperLengthMeters.Value * 0.3048) * 1000);
+                decimalRollPaperLengthMillimeters = (double)numericUpDown_rollPaperLengthMeters.Value * 0.3048 * 1000;
             }
 
-            string monetaryUnit = (string)comboBox_monetaryUnit.SelectedItem;
             // This local has the control's name, so this. is needed to read the control.
             double numericUpDown_rollPaperCost = (double)this.numericUpDown_rollPaperCost.Value;
 
@@ -242,9 +237,9 @@ namespace ecoSimulator
             //consumptionPaperSizePerDay
             double default_consumptionArea = decimalReceiptLengthMillimeters * iReceiptWidthMillimeters;
             //consumptionPaperSizePerDay
-            double eco_consumptionArea = horizontalCompressionPercentage * ((decimalReceiptLengthMillimeters - 11F) * (double)verticalCompressionPercentage / 100 + topMarginMillimeters);
+            double eco_consumptionArea = horizontalCompressionPercentage * ((decimalReceiptLengthMillimeters - 11F) * verticalCompressionPercentage / 100 + topMarginMillimeters);
             //save paper percentage
-            double paperSavingsPercentage = 100 - (double)((double)eco_consumptionArea / default_consumptionArea * 100);
+            double paperSavingsPercentage = 100 - eco_consumptionArea / default_consumptionArea * 100;
 
             //save paper mm^2
             double savePaperAreaMillimeters = (default_consumptionArea - eco_consumptionArea) * iReceiptsPerDay * iDaysPerYear;
@@ -254,7 +249,7 @@ namespace ecoSimulator
             // vertical 50% and a 3 mm margin. The compressed area is 80 × (139 × 0.5 + 3) = 5800
             // mm² against 12000, a saving of about 51.7%. Per year that is 6200 × 300 × 365 =
             // 678,900,000 mm², at 200 / 6,320,000 per mm², or about 21,484.
-            double paperPricePerMillimeters = (double)(numericUpDown_rollPaperCost / (80F * decimalRollPaperLengthMillimeters));
+            double paperPricePerMillimeters = numericUpDown_rollPaperCost / (80F * decimalRollPaperLengthMillimeters);
             double savePaperCostVal = savePaperAreaMillimeters * paperPricePerMillimeters;
 
             
@@ -263,7 +258,7 @@ namespace ecoSimulator
             //output
             if (labelLang.Text == "US")
             {
-                label_ecoYearlyReceiptPaperSavingsPercentage.Text = string.Format(ecoSimulator.Properties.ResEcoSimulator.PaperSavedYearly, (double)paperSavingsPercentage);
+                label_ecoYearlyReceiptPaperSavingsPercentage.Text = string.Format(ecoSimulator.Properties.ResEcoSimulator.PaperSavedYearly, paperSavingsPercentage);
                 //by default, show numbers with decimal placeholders
                 format1 = "{0:#,##0.##}";
 
@@ -312,7 +307,7 @@ namespace ecoSimulator
             }
             else
             {
-                label_ecoYearlyReceiptPaperSavingsPercentage.Text = string.Format(ecoSimulator.Properties.ResEcoSimulator.PaperSavedYearly, (double)paperSavingsPercentage);
+                label_ecoYearlyReceiptPaperSavingsPercentage.Text = string.Format(ecoSimulator.Properties.ResEcoSimulator.PaperSavedYearly, paperSavingsPercentage);
                 //by default, show numbers with decimal placeholders
                 format1 = "{0:#,##0.##}";
 
@@ -444,8 +439,8 @@ namespace ecoSimulator
                 comboBox_horizontalCompressionPercentage.Items.Add("2.28");
                 comboBox_horizontalCompressionPercentage.SelectedIndex = selectedIndexHCV;
                 //
-                numericUpDown_receiptLengthMillimeters.Value = (decimal)5.91;
-                numericUpDown_rollPaperLengthMeters.Value = (decimal)259;
+                numericUpDown_receiptLengthMillimeters.Value = 5.91m;
+                numericUpDown_rollPaperLengthMeters.Value = 259;
             }
 
             // This runs even if no value changed, because the new unit alone changes how
