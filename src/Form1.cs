@@ -178,40 +178,39 @@ namespace ecoSimulator
             String format1;
 
             //caliculation units
-            double decimalReceiptLengthMillimeters = 0.0;
-            double decimalRollPaperLengthMillimeters = 0.0;
+            double receiptLengthMillimeters = 0.0;
+            double rollPaperLengthMillimeters = 0.0;
 
             if (blMillimeters)
             {
-                decimalReceiptLengthMillimeters = (double)numericUpDown_receiptLengthMillimeters.Value;
-                decimalRollPaperLengthMillimeters = (double)numericUpDown_rollPaperLengthMeters.Value * 1000;
+                receiptLengthMillimeters = (double)numericUpDown_receiptLengthMillimeters.Value;
+                rollPaperLengthMillimeters = (double)numericUpDown_rollPaperLengthMeters.Value * 1000;
             }
             else
             {
                 // Inches to mm: 5.91 × 25.4 = 150.114 mm.
-                decimalReceiptLengthMillimeters = (double)numericUpDown_receiptLengthMillimeters.Value * 25.4;
+                receiptLengthMillimeters = (double)numericUpDown_receiptLengthMillimeters.Value * 25.4;
                 // Feet to mm: 259 × 0.3048 × 1000 = 78,943.2 mm.
-                decimalRollPaperLengthMillimeters = (double)numericUpDown_rollPaperLengthMeters.Value * 0.3048 * 1000;
+                rollPaperLengthMillimeters = (double)numericUpDown_rollPaperLengthMeters.Value * 0.3048 * 1000;
             }
 
-            // This local has the control's name, so this. is needed to read the control.
-            double numericUpDown_rollPaperCost = (double)this.numericUpDown_rollPaperCost.Value;
+            double rollPaperCost = (double)numericUpDown_rollPaperCost.Value;
 
             //margin calcuration
 
             int topMarginMillimeters = gettopMarginMillimeters();
 
-            // This value takes the place of the 80 mm width in the area, so it acts as a printed
-            // width in mm. Index 0 gives 80 and any other index, including -1, gives 58. The item
-            // text (mm or inches) is never read.
-            int horizontalCompressionPercentage = 80;
+            // The paper width takes the place of the 80 mm receipt width in the area. Index 0 gives
+            // 80 and any other index, including -1, gives 58. The item text (mm or inches) is never
+            // read.
+            int paperWidthMillimeters = 80;
             if (comboBox_horizontalCompressionPercentage.SelectedIndex == 0)
             {
-                horizontalCompressionPercentage = 80;
+                paperWidthMillimeters = 80;
             }
             else
             {
-                horizontalCompressionPercentage = 58;
+                paperWidthMillimeters = 58;
             }
 
             // Only the length beyond a fixed 11 mm is scaled by this percentage, and the chosen
@@ -235,9 +234,9 @@ namespace ecoSimulator
             //------------------------------------------------------------------------
 
             //consumptionPaperSizePerDay
-            double default_consumptionArea = decimalReceiptLengthMillimeters * iReceiptWidthMillimeters;
+            double default_consumptionArea = receiptLengthMillimeters * iReceiptWidthMillimeters;
             //consumptionPaperSizePerDay
-            double eco_consumptionArea = horizontalCompressionPercentage * ((decimalReceiptLengthMillimeters - 11F) * verticalCompressionPercentage / 100 + topMarginMillimeters);
+            double eco_consumptionArea = paperWidthMillimeters * ((receiptLengthMillimeters - 11F) * verticalCompressionPercentage / 100 + topMarginMillimeters);
             //save paper percentage
             double paperSavingsPercentage = 100 - eco_consumptionArea / default_consumptionArea * 100;
 
@@ -249,8 +248,8 @@ namespace ecoSimulator
             // vertical 50% and a 3 mm margin. The compressed area is 80 × (139 × 0.5 + 3) = 5800
             // mm² against 12000, a saving of about 51.7%. Per year that is 6200 × 300 × 365 =
             // 678,900,000 mm², at 200 / 6,320,000 per mm², or about 21,484.
-            double paperPricePerMillimeters = numericUpDown_rollPaperCost / (80F * decimalRollPaperLengthMillimeters);
-            double savePaperCostVal = savePaperAreaMillimeters * paperPricePerMillimeters;
+            double paperPricePerSquareMillimeter = rollPaperCost / (80F * rollPaperLengthMillimeters);
+            double savePaperCostVal = savePaperAreaMillimeters * paperPricePerSquareMillimeter;
 
             
             
@@ -381,8 +380,8 @@ namespace ecoSimulator
         /// <param name="unit">true for millimeters, false for inches</param>
         private void changeUnits(bool unit)
         {
-            int selectedIndexVal = 0;
-            int selectedIndexHCV = 0;
+            int selectedIndexTopMargin = 0;
+            int selectedIndexPaperWidth = 0;
             //
             if (unit)
             {
@@ -391,7 +390,7 @@ namespace ecoSimulator
                 labelm.Text = "m";
                 labelmm.Text = "mm";
                 //
-                selectedIndexVal = combo_topMarginMillimeters.SelectedIndex;
+                selectedIndexTopMargin = combo_topMarginMillimeters.SelectedIndex;
                 // Clearing drops the selection to -1 and raises SelectedIndexChanged, so the index
                 // is saved first and restored after the refill. Both unit lists have nine margin
                 // items and two width items, so a saved index points at the same size in either
@@ -401,13 +400,13 @@ namespace ecoSimulator
                 {
                     combo_topMarginMillimeters.Items.Add(i);
                 }
-                combo_topMarginMillimeters.SelectedIndex = selectedIndexVal;
+                combo_topMarginMillimeters.SelectedIndex = selectedIndexTopMargin;
                 //
-                selectedIndexHCV = comboBox_horizontalCompressionPercentage.SelectedIndex;
+                selectedIndexPaperWidth = comboBox_horizontalCompressionPercentage.SelectedIndex;
                 comboBox_horizontalCompressionPercentage.Items.Clear();
                 comboBox_horizontalCompressionPercentage.Items.Add("80");
                 comboBox_horizontalCompressionPercentage.Items.Add("58");
-                comboBox_horizontalCompressionPercentage.SelectedIndex = selectedIndexHCV;
+                comboBox_horizontalCompressionPercentage.SelectedIndex = selectedIndexPaperWidth;
                 //
                 numericUpDown_receiptLengthMillimeters.Value = 150;
                 numericUpDown_rollPaperLengthMeters.Value = 79;
@@ -420,7 +419,7 @@ namespace ecoSimulator
                 labelm.Text = ecoSimulator.Properties.ResEcoSimulator.Feet;
                 labelmm.Text = ecoSimulator.Properties.ResEcoSimulator.Inches;
                 //
-                selectedIndexVal = combo_topMarginMillimeters.SelectedIndex;
+                selectedIndexTopMargin = combo_topMarginMillimeters.SelectedIndex;
                 combo_topMarginMillimeters.Items.Clear();
                 combo_topMarginMillimeters.Items.Add("0.43");
                 combo_topMarginMillimeters.Items.Add("0.39");
@@ -431,13 +430,13 @@ namespace ecoSimulator
                 combo_topMarginMillimeters.Items.Add("0.20");
                 combo_topMarginMillimeters.Items.Add("0.16");
                 combo_topMarginMillimeters.Items.Add("0.12");
-                combo_topMarginMillimeters.SelectedIndex = selectedIndexVal;
+                combo_topMarginMillimeters.SelectedIndex = selectedIndexTopMargin;
                 //
-                selectedIndexHCV = comboBox_horizontalCompressionPercentage.SelectedIndex;
+                selectedIndexPaperWidth = comboBox_horizontalCompressionPercentage.SelectedIndex;
                 comboBox_horizontalCompressionPercentage.Items.Clear();
                 comboBox_horizontalCompressionPercentage.Items.Add("3.15");
                 comboBox_horizontalCompressionPercentage.Items.Add("2.28");
-                comboBox_horizontalCompressionPercentage.SelectedIndex = selectedIndexHCV;
+                comboBox_horizontalCompressionPercentage.SelectedIndex = selectedIndexPaperWidth;
                 //
                 numericUpDown_receiptLengthMillimeters.Value = 5.91m;
                 numericUpDown_rollPaperLengthMeters.Value = 259;
