@@ -248,7 +248,7 @@ namespace ecoSimulator
             // vertical 50% and a 3 mm margin. The compressed area is 80 × (139 × 0.5 + 3) = 5800
             // mm² against 12000, a saving of about 51.7%. Per year that is 6200 × 300 × 365 =
             // 678,900,000 mm², at 200 / 6,320,000 per mm², or about 21,484.
-            double paperPricePerSquareMillimeter = rollPaperCost / (80F * rollPaperLengthMillimeters);
+            double paperPricePerSquareMillimeter = rollPaperCost / (iReceiptWidthMillimeters * rollPaperLengthMillimeters);
             double savePaperCostVal = savePaperAreaMillimeters * paperPricePerSquareMillimeter;
 
             
